@@ -59,7 +59,7 @@ public class BallControl : MonoBehaviour
 	public void OnCollisionEnter ()
 	{
 		//random play on of three sounds
-		int randSound = Random.Range(0, 4);
+		int randSound = Random.Range(0, 3);
 		if (randSound == 0)
 			audio.clip = hit1Sound;
 		else if (randSound == 1)
